@@ -1,0 +1,22 @@
+namespace GSMConf.Domain.Can
+{
+    /// <summary>
+    /// No member equals zero, so default(ParamType) matches no name.
+    /// </summary>
+    public enum ParamType
+    {
+        [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Level))]
+        Level = 1,
+        [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Discr))]
+        Discr = 2,
+        /// <summary>
+        /// Long, Generic_Level and Generic_Discr share value 3 and compare equal.
+        /// </summary>
+        [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Long))]
+        Long = 3,
+        [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Generic_Level))]
+        Generic_Level = 3,
+        [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Generic_Discr))]
+        Generic_Discr = 3
+    }
+}
