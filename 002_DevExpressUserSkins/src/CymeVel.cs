@@ -1,11 +1,8 @@
-using DevExpress.Skins;
 
-using DevExpress.LookAndFeel;
 
 using DevExpress.UserSkins;
 
 
-using DevExpress.Utils;
 
 namespace DevExpress.UserSkins
 {

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using GlobalProjectParameter;
+using GlobalProjectParameter.ResourcesUpdate;
+using Xunit;
+
+namespace GSMConf.Tests.GlobalProject
+{
+    public class ResourcePropertyKeeperTests
+    {
+        [Fact]
+        public void LoadResourceData_ReturnsBothSectionsOfTheBundledFile()
+        {
+            var storage = ResourcePropertyKeeper.LoadResourceData();
+
+            var names = storage.WhatNewResource.WhatNewItems
+                .Select(x => GlobalStorageResources.GetResourceName(storage.WhatNewResource, x.Version)).ToArray();
+            Assert.Equal(23, names.Length);
+            Assert.Contains("5.0.1.3", names);
+            Assert.Contains("5.0.1.27", names);
+            var document = Assert.Single(storage.ResourceProperties);
+            Assert.Equal("UserManual.pdf", document.FileName);
+            Assert.Equal(new Version(1, 0), document.Version);
+            Assert.False(document.IsLoadNoMoreCurrentVersion);
+            Assert.Equal(new[] { "Documents/UserManual.pdf" }, document.ResourcePaths);
+        }
+
+        [Fact]
+        public void SaveResourceData_WritesUnderRootAndReproducesTheShippedText()
+        {
+            var root = RepoPaths.NewTempDirectory();
+            Directory.CreateDirectory(Path.Combine(root, "GlobalProjectParameter", "ResourcesUpdate"));
+            ResourcePropertyKeeper.RootDirectory = root;
+
+            ResourcePropertyKeeper.SaveResourceData(ResourcePropertyKeeper.LoadResourceData());
+
+            var saved = File.ReadAllText(Path.Combine(root, "GlobalProjectParameter", "ResourcesUpdate", "ResourceProperty.dat"));
+            var shipped = File.ReadAllText(Path.Combine(RepoPaths.GlobalProject, "ResourcesUpdate", "ResourceProperty.dat"));
+            Assert.Equal(shipped, saved);
+        }
+
+        [Fact]
+        public void TryCreateCandidate_MatchesNamesAndRejectsOthers()
+        {
+            var regex = new Regex(@"^UserManual_(?<major>\d+)\.(?<minor>\d+)\.pdf$");
+
+            var candidate = FinderResourceCandidate.TryCreateCandidate(@"dir\dir2\", "UserManual_2.17.pdf", regex);
+            var bare = FinderResourceCandidate.TryCreateCandidate(" ", "UserManual_2.17.pdf", regex);
+
+            Assert.Equal("UserManual_2.17.pdf", candidate.FileName);
+            Assert.Equal("dir/dir2/UserManual_2.17.pdf", candidate.RemotePath);
+            Assert.Equal(new Version(2, 17), candidate.Version);
+            Assert.Equal("UserManual_2.17.pdf", bare.RemotePath);
+            Assert.Null(FinderResourceCandidate.TryCreateCandidate("dir", "Other_2.17.pdf", regex));
+            Assert.ThrowsAny<Exception>(() =>
+                FinderResourceCandidate.TryCreateCandidate("dir", "UserManual_2.pdf", new Regex(@"^UserManual_(?<major>\d+)\.pdf$")));
+        }
+    }
+}
