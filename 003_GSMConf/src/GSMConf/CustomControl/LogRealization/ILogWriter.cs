@@ -1,6 +1,6 @@
 using DryIoc;
 using Serilog.Events;
-using static GSMConf.Domain.Logger.LoggerSinkWriter;
+using GSMConf.Domain.Logger.LoggerSinkWriter;
 
 namespace GSMConf.CustomControl.LogRealization
 {

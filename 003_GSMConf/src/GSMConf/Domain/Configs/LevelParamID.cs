@@ -1,10 +1,4 @@
 using Newtonsoft.Json;
-using GSMConf.Domain.Configs.FieldEntities.SceneField;
-using GSMConf.Domain.Resources;
-using GSMConf.Domain.Attributes;
-using GSMConf.Domain.Configs.FieldEntities.Enum;
-using GSMConf.Domain.Configs.FieldEntities;
-using GSMConf.Domain.Configs.Validations.ValidationField;
 
 namespace GSMConf.Domain.Configs
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using GSMConf.Domain.Device;
-using GSMConf.Domain.Utils;
 
 namespace GSMConf.Domain.DevServer
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using GSMConf.Domain.Can;
-using GSMConf.Domain.StepForm;
 
 namespace GSMConf.Domain.DevServer
 {

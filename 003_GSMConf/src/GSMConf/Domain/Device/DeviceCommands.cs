@@ -5,10 +5,6 @@ using Microsoft.Extensions.Logging;
 using GSMConf.Domain.ComPort;
 using GSMConf.Domain.DebugExpansion;
 using GSMConf.Domain.Device.TELREVEX;
-using GSMConf.Domain.Device.CommandAG;
-using GSMConf.Domain.Device.ConnectionDevice;
-using GSMConf.Domain.Device.HardModuleConstraints;
-using GSMConf.Domain.Device.ProfileManager;
 using GSMConf.Domain.DevServer;
 
 namespace GSMConf.Domain.Device

@@ -8,7 +8,7 @@ using GSMConf.Domain.Session;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using ResourceDomainText = GSMConf.Domain.Properties.Resources;
+using ResourceDomainText = GSMConf.Domain.ResourceDomainText;
 
 namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 {
@@ -125,7 +125,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
                     continue;
                 }
 
-                Version? newVersion = downloadedResource.RemoteFileAccessSetting.ResourceCandidate.Version;
+                System.Version? newVersion = downloadedResource.RemoteFileAccessSetting.ResourceCandidate.Version;
                 _logger.LogDebug("Обновлена версия документа {FileName} c {CurrentVersion} {NewVersion}",
                     currentResourceProperty.FileName, currentResourceProperty.Version, newVersion);
                 currentResourceProperty.Version = newVersion;

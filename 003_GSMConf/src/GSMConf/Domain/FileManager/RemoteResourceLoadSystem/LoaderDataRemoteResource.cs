@@ -9,7 +9,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using GlobalProjectParameter.ResourcesUpdate;
 using Microsoft.Extensions.Logging;
-using ResourceDomainText = GSMConf.Domain.Properties.Resources;
+using ResourceDomainText = GSMConf.Domain.ResourceDomainText;
 
 namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 {

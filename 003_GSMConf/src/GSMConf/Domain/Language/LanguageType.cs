@@ -1,0 +1,8 @@
+namespace GSMConf.Domain.Language
+{
+    public enum LanguageType
+    {
+        Russian,
+        English
+    }
+}
