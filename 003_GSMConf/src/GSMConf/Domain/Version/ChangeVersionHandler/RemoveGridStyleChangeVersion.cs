@@ -8,8 +8,8 @@ namespace GSMConf.Domain.Version.ChangeVersionHandler
         private readonly string   _appDataDir;
         private readonly string[] _removeFolders = 
         {
-            @"\gridstyle\", 
-            @"\defgridstyle\"
+            "/gridstyle/",
+            "/defgridstyle/"
         };
 
         public RemoveGridStyleChangeVersion(string appDataDir)
