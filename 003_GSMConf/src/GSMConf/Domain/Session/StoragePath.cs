@@ -10,9 +10,9 @@ namespace GSMConf.Domain.Session
     {
         private const string ProgramFolder = "GSMConf";
 
-        public static string appDataDir => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), ProgramFolder);
+        public static string appDataDir => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify), ProgramFolder);
 
-        public static string documentsDir => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), ProgramFolder);
+        public static string documentsDir => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify), ProgramFolder);
 
         public static string filesPath => Path.Combine(documentsDir, "Files");
 
