@@ -72,6 +72,13 @@ IResult Bson(object value)
 // Every device named in a request must exist: an unknown one answers 404 (StatusCodes.Not_Found).
 bool AllKnown(IEnumerable<int> virtualIds) => virtualIds.All(id => DeviceFolder(id) != null);
 
+void MapDevices(string path, Func<List<Device>, IResult> answer) =>
+    app.MapPost(path, async (HttpRequest request) =>
+    {
+        List<Device> devices = (await Read<DeviceItems>(request)).devices;
+        return AllKnown(devices.Select(d => d.virtual_id)) ? answer(devices) : Results.NotFound();
+    });
+
 IResult Token() => Json(new { access_token = Guid.NewGuid().ToString("N"), refresh_token = Guid.NewGuid().ToString("N"), expires_in = 3600 });
 
 app.MapPost("/gettoken", () => Token());
@@ -91,12 +98,9 @@ app.MapPost("/userapi/get/userdevices", async (HttpRequest request) =>
     return Json(new DeviceListResponce { objects = objects });
 });
 
-app.MapPost("/devices/get/devicestatus", async (HttpRequest request) =>
+MapDevices("/devices/get/devicestatus", requested =>
 {
-    DeviceItems req = await Read<DeviceItems>(request);
-    if (!AllKnown(req.devices.Select(d => d.virtual_id)))
-        return Results.NotFound();
-    return Json(new DeviceItems { devices = req.devices.Select(d => ReadDevice(DeviceFolder(d.virtual_id))).ToList() });
+    return Json(new DeviceItems { devices = requested.Select(d => ReadDevice(DeviceFolder(d.virtual_id))).ToList() });
 });
 
 List<DataFiles> Logs(Device device, bool withContent) => Files(device.virtual_id, "logs")
@@ -110,20 +114,14 @@ List<DataFiles> Logs(Device device, bool withContent) => Files(device.virtual_id
         content = withContent ? File.ReadAllBytes(f.FullName) : null
     }).ToList();
 
-app.MapPost("/data/getloginfo", async (HttpRequest request) =>
+MapDevices("/data/getloginfo", requested =>
 {
-    DeviceItems req = await Read<DeviceItems>(request);
-    if (!AllKnown(req.devices.Select(d => d.virtual_id)))
-        return Results.NotFound();
-    return Json(new CommandResponce { devices = req.devices.Select(d => new Device { virtual_id = d.virtual_id, datafiles = Logs(d, false) }).ToList() });
+    return Json(new CommandResponce { devices = requested.Select(d => new Device { virtual_id = d.virtual_id, datafiles = Logs(d, false) }).ToList() });
 });
 
-app.MapPost("/data/getlog", async (HttpRequest request) =>
+MapDevices("/data/getlog", requested =>
 {
-    DeviceItems req = await Read<DeviceItems>(request);
-    if (!AllKnown(req.devices.Select(d => d.virtual_id)))
-        return Results.NotFound();
-    return Bson(new CommandResponce { devices = req.devices.Select(d => new Device { virtual_id = d.virtual_id, datafiles = Logs(d, true) }).ToList() });
+    return Bson(new CommandResponce { devices = requested.Select(d => new Device { virtual_id = d.virtual_id, datafiles = Logs(d, true) }).ToList() });
 });
 
 Dictionary<int, List<Commands>> QueriesOf(int virtualId)
@@ -150,15 +148,12 @@ Commands Answer(string folder, int queryId, Commands command)
     };
 }
 
-app.MapPost("/devices/add/commandrequest", async (HttpRequest request) =>
+MapDevices("/devices/add/commandrequest", requested =>
 {
-    DeviceItems req = await Read<DeviceItems>(request);
-    if (!AllKnown(req.devices.Select(d => d.virtual_id)))
-        return Results.NotFound();
     var devices = new List<Device>();
     lock (queries)
     {
-        foreach (Device device in req.devices)
+        foreach (Device device in requested)
         {
             int queryId = ++lastQueryId;
             List<Commands> commands = device.commands.Select(c => new Commands { query_id = queryId, command = c.command }).ToList();
@@ -169,15 +164,12 @@ app.MapPost("/devices/add/commandrequest", async (HttpRequest request) =>
     return Json(new CommandResponce { devices = devices });
 });
 
-app.MapPost("/devices/get/commandrequeststatus", async (HttpRequest request) =>
+MapDevices("/devices/get/commandrequeststatus", requested =>
 {
-    DeviceItems req = await Read<DeviceItems>(request);
-    if (!AllKnown(req.devices.Select(d => d.virtual_id)))
-        return Results.NotFound();
     var devices = new List<Device>();
     lock (queries)
     {
-        foreach (Device device in req.devices)
+        foreach (Device device in requested)
         {
             string folder = DeviceFolder(device.virtual_id);
             var asked = device.queries?.Select(q => q.query_id).ToHashSet();
@@ -191,18 +183,15 @@ app.MapPost("/devices/get/commandrequeststatus", async (HttpRequest request) =>
     return Json(new CommandResponce { devices = devices });
 });
 
-app.MapPost("/devices/delete/commandrequest", async (HttpRequest request) =>
+MapDevices("/devices/delete/commandrequest", requested =>
 {
-    DeviceItems req = await Read<DeviceItems>(request);
-    if (!AllKnown(req.devices.Select(d => d.virtual_id)))
-        return Results.NotFound();
     lock (queries)
     {
-        foreach (Device device in req.devices)
+        foreach (Device device in requested)
             foreach (Queries query in device.queries ?? new List<Queries>())
                 QueriesOf(device.virtual_id).Remove(query.query_id);
     }
-    return Json(new CommandResponce { devices = req.devices.Select(d => new Device { virtual_id = d.virtual_id, result = StateResponce.ok }).ToList() });
+    return Json(new CommandResponce { devices = requested.Select(d => new Device { virtual_id = d.virtual_id, result = StateResponce.ok }).ToList() });
 });
 
 string Hash(byte[] data) => Convert.ToHexString(MD5.HashData(data)).ToLowerInvariant();
