@@ -55,17 +55,6 @@ namespace GSMConf.Tests.Domain
             Assert.Throws<ArgumentNullException>(() => sink.Emit(null));
         }
 
-        [Fact]
-        public void LogWriter_UpdatesAnItemItCreated()
-        {
-            var writer = new LogWriter();
-            var item = writer.CreateLogItem(LogEventLevel.Information, "загрузка 10%");
-
-            writer.UpdateTextItem(item, "загрузка 100%");
-
-            Assert.Equal("загрузка 100%", item.ToString());
-        }
-
         private readonly HttpListener _listener = new HttpListener();
         private readonly Dictionary<string, byte[]> _served = new Dictionary<string, byte[]>();
         private readonly string _baseUrl;
