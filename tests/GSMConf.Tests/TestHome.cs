@@ -16,7 +16,6 @@ namespace GSMConf.Tests
             Folder = RepoPaths.NewTempDirectory();
             Environment.SetEnvironmentVariable("HOME", Folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
         }
     }
 }
