@@ -73,6 +73,8 @@ namespace GSMConf.Tests.Domain
             Assert.Equal(new byte[] { 7, 0, 1 }, frame.packets[7].reply);
             Assert.Null(frame.packets[8].reply);
             Assert.False(frame.Acknowledged());
+            Assert.Equal(8, frame.GetPacketId(1));
+            Assert.Equal(0, frame.GetPacketId(2));
 
             frame.ProcessInPackets(new List<InPacket> { new InPacket { type = PacketRawTypeAG.agtpAck, body = new byte[] { 8, 0, 1 } } });
             Assert.True(frame.Acknowledged());

@@ -37,6 +37,7 @@ namespace GSMConf.Tests.Domain
         {
             Assert.Equal("OK", TestState.OK.GetDescription());
             Assert.Equal("2 - " + ResourceEnumDomain.TestState_Error, TestState.Error.GetDescription(true));
+            Assert.Equal("Состояние «Флаг» сброшено", ConditionsFlag.ERASED.GetDescription());
             Assert.Equal("0", HardModuleParamType.Counter.GetDescription(true));
             Assert.Null(HardModuleParamType.Counter.GetDescription());
             Assert.Equal(ResourceEnumDomain.ServerConnectionState_SCS_CLOSED_Hint, ServerConnectionState.SCS_CLOSED.GetHint());

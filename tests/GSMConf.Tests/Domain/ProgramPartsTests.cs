@@ -58,6 +58,8 @@ namespace GSMConf.Tests.Domain
                 Assert.Equal("9001234", context.DeviceName);
                 Assert.StartsWith("DeviceName: 9001234; CallerMethod: " + typeof(ProgramPartsTests).FullName + "." + nameof(ChatContext_NamesCallerAndLastDevice) + "; StackTrace:", context.ToString());
                 Assert.Contains(" Description: чтение профиля; StackTrace:", described.ToString());
+                Assert.Equal(typeof(ProgramPartsTests).FullName, described.CallerClass);
+                Assert.Equal(nameof(ChatContext_NamesCallerAndLastDevice), described.CallerMethod);
             }
             finally
             {
@@ -88,6 +90,9 @@ namespace GSMConf.Tests.Domain
             Func<int> failing = () => throw new InvalidOperationException("x");
             Assert.Equal(0, await tracker.Run(failing, 1000));
             Assert.True(tracker.IsError);
+            Func<string> succeeding = () => "готово";
+            Assert.Equal("готово", await tracker.Run(succeeding, 1000));
+            Assert.False(tracker.IsError);
         }
 
         [Fact]

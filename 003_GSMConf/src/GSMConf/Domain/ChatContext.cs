@@ -55,9 +55,13 @@ namespace GSMConf.Domain
             // The trace is captured here, so ToString reports the construction point, not where
             // ToString is called.
             StackTrace = new StackTrace();
-            // Frame 0 is SetCaller and frame 1 the constructor that calls it, so frame 2 is read
-            // as the caller. With a shorter stack the outermost frame is used.
-            var caller = StackTrace.FrameCount > 2 ? StackTrace.GetFrame(2)?.GetMethod() : StackTrace.GetFrame(StackTrace.FrameCount - 1)?.GetMethod();
+            // Frame 0 is SetCaller; the frames of ChatContext's own constructors after it are passed
+            // over, and the first frame outside them is read as the caller. With a shorter stack the
+            // outermost frame is used.
+            int frame = 1;
+            while (frame < StackTrace.FrameCount - 1 && StackTrace.GetFrame(frame)?.GetMethod()?.DeclaringType == typeof(ChatContext))
+                frame++;
+            var caller = StackTrace.GetFrame(frame)?.GetMethod();
             CallerClass = caller?.DeclaringType?.FullName ?? "<unknown>";
             CallerMethod = caller?.Name ?? "<unknown>";
         }

@@ -48,6 +48,7 @@ namespace GSMConf.Domain.ComPort
         }
         public async Task<T> Run<T>(Func<Task<T>> func, int delay)
         {
+            ClearErrorInfo();
             using(var cts = new System.Threading.CancellationTokenSource())
             {
                 var ctToken = cts.Token;

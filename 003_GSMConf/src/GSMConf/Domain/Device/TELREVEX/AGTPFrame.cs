@@ -37,7 +37,7 @@ namespace GSMConf.Domain.Device.TELREVEX
         {
             if (packets.Count > pcktCntr)
             {
-                return packets[pcktCntr].id;
+                return packets.Values.ElementAt(pcktCntr).id;
             }
             else
                 return 0;
