@@ -237,8 +237,9 @@ namespace GlobalProjectParameter.ResourcesUpdate
                     switch (key)
                     {
                         case "Version":
-                            // A malformed version throws and fails the whole load.
-                            currentWhatNewItem.Version = Version.Parse(value);
+                            // A malformed version throws and fails the whole load. An empty one,
+                            // written for a null Version, reads back as null.
+                            currentWhatNewItem.Version = string.IsNullOrEmpty(value) ? null : Version.Parse(value);
                             break;
                     }
 
@@ -260,7 +261,7 @@ namespace GlobalProjectParameter.ResourcesUpdate
                             currentResource.FileNamePattern = value;
                             break;
                         case "Version":
-                            currentResource.Version = Version.Parse(value);
+                            currentResource.Version = string.IsNullOrEmpty(value) ? null : Version.Parse(value);
                             break;
                         case "IsLoadNoMoreCurrentVersion":
                             currentResource.IsLoadNoMoreCurrentVersion =

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using GlobalProjectParameter;
 using GlobalProjectParameter.ResourcesUpdate;
@@ -28,7 +29,7 @@ namespace GSMConf.Tests.GlobalProject
         }
 
         [Fact]
-        public void SaveResourceData_WritesUnderRootAndReproducesTheShippedText()
+        public void SaveResourceData_WritesUnderRootReproducesTheShippedTextAndKeepsNullVersions()
         {
             var root = RepoPaths.NewTempDirectory();
             Directory.CreateDirectory(Path.Combine(root, "GlobalProjectParameter", "ResourcesUpdate"));
@@ -36,9 +37,20 @@ namespace GSMConf.Tests.GlobalProject
 
             ResourcePropertyKeeper.SaveResourceData(ResourcePropertyKeeper.LoadResourceData());
 
-            var saved = File.ReadAllText(Path.Combine(root, "GlobalProjectParameter", "ResourcesUpdate", "ResourceProperty.dat"));
+            var path = Path.Combine(root, "GlobalProjectParameter", "ResourcesUpdate", "ResourceProperty.dat");
             var shipped = File.ReadAllText(Path.Combine(RepoPaths.GlobalProject, "ResourcesUpdate", "ResourceProperty.dat"));
-            Assert.Equal(shipped, saved);
+            Assert.Equal(shipped, File.ReadAllText(path));
+
+            var storage = ResourcePropertyKeeper.LoadResourceData();
+            storage.WhatNewResource.WhatNewItems[0].Version = null;
+            storage.ResourceProperties[0].Version = null;
+            ResourcePropertyKeeper.SaveResourceData(storage);
+            var deserialize = typeof(ResourcePropertyKeeper).GetMethod("Deserialize", BindingFlags.NonPublic | BindingFlags.Static);
+            var loaded = (ResourceStorage)deserialize.Invoke(null, new object[] { File.ReadAllText(path) });
+            Assert.Equal(23, loaded.WhatNewResource.WhatNewItems.Count);
+            Assert.Null(loaded.WhatNewResource.WhatNewItems[0].Version);
+            Assert.Null(loaded.ResourceProperties.Single().Version);
+            Assert.Equal("UserManual.pdf", loaded.ResourceProperties[0].FileName);
         }
 
         [Fact]
