@@ -42,6 +42,9 @@ namespace GSMConf.Tests.Domain
             Assert.Null(HardModuleParamType.Counter.GetDescription());
             Assert.Equal(ResourceEnumDomain.ServerConnectionState_SCS_CLOSED_Hint, ServerConnectionState.SCS_CLOSED.GetHint());
             Assert.Null(TestState.OK.GetHint());
+            Assert.Equal(ResourceEnumDomain.ParamType_Generic_Level, ParamType.Generic_Level.GetDescription());
+            Assert.Equal(ResourceEnumDomain.ParamType_Generic_Discr, ParamType.Generic_Discr.GetDescription());
+            Assert.NotNull(LevelParamID.LEVEL_A_IN_4.GetAttribute<AlwaysActiveAttribute>());
 
             Assert.Equal(new[] { "1 - Базовая", "2 - CAN", "3 - Трек" }, EnumHelper.GetDescriptionList<Feature, int>(isNeedIndex: true));
             Assert.Equal("0x3 - Трек", EnumHelper.GetLueDataList<Feature, int>(isHex: true, isNeedIndex: true).Last().name);

@@ -55,6 +55,8 @@ namespace GSMConf.Tests.Domain
 
             Assert.True(empty.IsEmpty);
             Assert.Equal(new VersionInformation(4, 5, 6), version);
+            Assert.Equal(new VersionInformation(2, 5, 0), VersionInformation.Parse("2.5"));
+            Assert.Equal(new VersionInformation(4, 5, 6), VersionInformation.Parse("4.5.6 123"));
             Assert.True(VersionInformation.Parse("1.10.0") > VersionInformation.Parse("1.9.9"));
             Assert.False(empty > version);
             Assert.False(empty < version);

@@ -93,6 +93,10 @@ namespace GSMConf.Tests.Domain
             Func<string> succeeding = () => "готово";
             Assert.Equal("готово", await tracker.Run(succeeding, 1000));
             Assert.False(tracker.IsError);
+            await tracker.Run(() => Task.Delay(5000), 100);
+            Assert.IsAssignableFrom<OperationCanceledException>(tracker.Exception);
+            Assert.Null(await tracker.Run(async () => { await Task.Delay(5000); return "поздно"; }, 100));
+            Assert.True(tracker.IsError);
         }
 
         [Fact]

@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using GlobalProjectParameter.LogIndicatorSystem;
+using GlobalProjectParameter.ResourcesUpdate;
 using GSMConf.CustomControl.LogRealization;
 using GSMConf.Domain;
 using GSMConf.Domain.FileManager.RemoteResourceLoadSystem;
@@ -152,6 +153,23 @@ namespace GSMConf.Tests.Domain
 
             Assert.Equal(_oldDocument, File.ReadAllBytes(_document));
             Assert.Equal("1.0", RecordedVersion());
+        }
+
+        [Fact]
+        public async Task DocumentUpdate_KeepsToTheAppsMajorVersionAndTakesAnEmptyRecordAsNone()
+        {
+            _served["/list.txt"] = Encoding.UTF8.GetBytes("UserManual_5.3.pdf\nUserManual_6.0.pdf\n");
+            var storage = ResourcePropertyKeeper.LoadResourceData();
+            storage.ResourceProperties[0].IsLoadNoMoreCurrentVersion = true;
+
+            var settings = await new FinderCandidateRemoteFile(_logger, _baseUrl + "list.txt")
+                .GenerateRemoteFileAccessSettingsAsync(Program.DocumentsToUpdate(), storage);
+
+            Assert.Equal(new Version(5, 3), settings.Single().ResourceCandidate.Version);
+            File.WriteAllText(StoragePath.RemoteResourceInformationPath, "");
+            Assert.Null(await new KeeperLocalUsedResource(_logger).LoadLocalResourceStorageAsync());
+            Assert.Null(RunUpdate(true));
+            Assert.Contains(_logger.Entries, e => e.Level == LogLevel.Warning && e.Message == ResourceDomainText.UpdaterRemoteResourceSystem_Update_LoadLocalResourceStorageAsync_Exception);
         }
 
         [Fact]

@@ -114,6 +114,28 @@ namespace GSMConf.Tests.Domain
             Assert.Equal(1, _onlineConfig.onlineDevices.Single(d => d.virtual_id == 18).stateConnection);
         }
 
+        [Fact]
+        public async Task ASavedSessionIsRefreshedBeforeItsRequest()
+        {
+            var config = new OnlineConfig { logger = _logger };
+            var saved = new Server("localhost", _fixture.Port, _server.refreshToken) { login = "operator" };
+            config.SetServer(saved);
+            config.MakeConnectionToServer = async typeReq =>
+            {
+                var token = await config.ExecuteRequestAsync<JObject>(saved, typeReq, "");
+                saved.accessToken = (string)token["access_token"];
+                saved.refreshTime = DateTime.Now.AddSeconds((int)token["expires_in"]);
+                config.SetConnectionResult(true);
+            };
+            var service = new RemoteDeviceService(config, _logger);
+            service.SetServer(saved);
+
+            var devices = await service.GetDeviceListResponse();
+
+            Assert.Equal(new[] { 17, 18 }, devices.Select(d => d.virtual_id).OrderBy(x => x));
+            Assert.NotNull(saved.accessToken);
+        }
+
         private async Task<int> AddCommand(int virtualId, string command)
         {
             var added = await _service.AddCommandRequest(new List<Device> { new Device { virtual_id = virtualId, commands = new List<Commands> { new Commands { command = command } } } });

@@ -9,14 +9,11 @@ namespace GSMConf.Domain.Can
         Level = 1,
         [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Discr))]
         Discr = 2,
-        /// <summary>
-        /// Long, Generic_Level and Generic_Discr share value 3 and compare equal.
-        /// </summary>
         [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Long))]
         Long = 3,
         [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Generic_Level))]
-        Generic_Level = 3,
+        Generic_Level = 4,
         [DescriptionResource(typeof(ResourceEnumDomain), nameof(ResourceEnumDomain.ParamType_Generic_Discr))]
-        Generic_Discr = 3
+        Generic_Discr = 5
     }
 }

@@ -29,7 +29,7 @@ namespace GSMConf.Domain.ComPort
                 cts.CancelAfter(delay);
                 try
                 {
-                    await task;
+                    await task.WaitAsync(ctToken);
                 }
                 catch (Exception e)
                 {
@@ -57,7 +57,7 @@ namespace GSMConf.Domain.ComPort
                 cts.CancelAfter(delay);
                 try
                 {
-                    return await task;
+                    return await task.WaitAsync(ctToken);
                 }
                 catch (Exception e)
                 {

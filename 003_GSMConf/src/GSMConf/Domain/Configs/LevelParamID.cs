@@ -311,6 +311,7 @@ namespace GSMConf.Domain.Configs
         /// </summary>
         [AlwaysActive]
         [DescriptionResource(typeof(ResourceEnumDomain), "LevelParamID_LEVEL_A_IN_3")] LEVEL_A_IN_3 = 199, // показания в ADC от входа тензометрии1 №1 (ось 1), сам пересчет с бит в вольты
+        [AlwaysActive]
         [DescriptionResource(typeof(ResourceEnumDomain), "LevelParamID_LEVEL_A_IN_4")] LEVEL_A_IN_4 = 200, // показания в ADC от входа тензометрии2 №2 (ось 2), сам пересчет с бит в вольты
         /// <summary>
         /// <para xml:lang="ru">Нагрузка на шкворень тягача (сам пересчет с бит в кг)</para>

@@ -76,10 +76,10 @@ namespace GSMConf.Domain.DevServer
 
 			if (isNeedAuthorization || (isEndDateAccessToken && !string.IsNullOrEmpty(server.refreshToken)))
 			{
-				// A plain request with a stored access token is refreshed through the handshake
-				// first. It then continues with the server set through SetServer, not the one
-				// passed in.
-				if (typeReq != REFRESH_TOKEN && !string.IsNullOrEmpty(server.accessToken))
+				// A data request, or a token request with a stored access token, is refreshed
+				// through the handshake first. It then continues with the server set through
+				// SetServer, not the one passed in.
+				if (typeReq != REFRESH_TOKEN && (typeReq != GET_TOKEN || !string.IsNullOrEmpty(server.accessToken)))
 				{
 					try
 					{

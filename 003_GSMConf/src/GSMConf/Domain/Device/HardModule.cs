@@ -8,7 +8,7 @@ namespace GSMConf.Domain.Device
 {
     public class CancelException : Exception
 	{
-        public CancelException(string message) : base()
+        public CancelException(string message) : base(message)
         {
         }
 	}

@@ -55,9 +55,9 @@ namespace GSMConf.Domain.Version
                 return new VersionInformation() { IsEmpty = true };
             }
 
-            // Every match overwrites the parts it found, so a later match wins. An empty group
+            // Every match overwrites the parts it found, so a later match wins. A missing micro
             // keeps the earlier value, which starts at 0.
-            var matchMatches = Regex.Matches(versionText, @"(?<major>\d*).(?<minor>\d*).(?<micro>\d*)");
+            var matchMatches = Regex.Matches(versionText, @"(?<major>\d+)\.(?<minor>\d+)(?:\.(?<micro>\d+))?");
 
             try
             {

@@ -216,7 +216,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
             foreach (ResourceCandidate candidate in candidates)
             {
                 if (resource.IsLoadNoMoreCurrentVersion &&
-                    candidate.Version.Major > ApplicationParameter.Version.Minor)
+                    candidate.Version.Major > ApplicationParameter.Version.Major)
                 {
                     continue;
                 }

@@ -50,8 +50,8 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 
         /// <summary>
         /// When the file is absent, it is first rebuilt from the bundled data and then read like
-        /// any other file. Malformed JSON or a read failure returns null instead of throwing. Other
-        /// exceptions propagate.
+        /// any other file. Malformed JSON, an empty file, a JSON null or a read failure returns null
+        /// instead of throwing. Other exceptions propagate.
         /// </summary>
         public async Task<ResourceStorage> LoadLocalResourceStorageAsync(CancellationToken cancellationToken = default)
         {
@@ -75,6 +75,8 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 
                 ResourceStorage? resourceStorage =
                     JsonConvert.DeserializeObject<ResourceStorage>(json, jsonSerializerSettings);
+                if (resourceStorage == null)
+                    return null;
 
                 string[] shortSetting = resourceStorage.ResourceProperties
                     .Select(x => $"{x.FileName} - {x.Version}")

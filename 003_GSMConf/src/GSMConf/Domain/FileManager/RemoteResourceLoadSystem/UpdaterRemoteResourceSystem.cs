@@ -4,6 +4,7 @@ using GSMConf.Domain.Session;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -233,8 +234,9 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
                 try
                 {
                     // Loaded again after the recovery step, so later stages read storage as it
-                    // stands after recovery.
-                    resourceStorage = await _localKeeperUsedResource.LoadLocalResourceStorageAsync(cancellationToken);
+                    // stands after recovery. No record ends the pass like a failed load.
+                    resourceStorage = await _localKeeperUsedResource.LoadLocalResourceStorageAsync(cancellationToken)
+                                      ?? throw new InvalidDataException();
                     _logger.LogDebug("Выполнена загрузка файла настроек удаленных ресурсов");
                 }
                 catch (Exception ex)

@@ -68,7 +68,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
                     _logger.LogWarning(ex, Res.WriterFileResource_ReplaceResourceFileAsync_IOException, setting.FileName, reason, filePath);
                     failedFiles.Add(setting.FileName);
                 }
-                catch (Exception ex)
+                catch (Exception ex) when (ex is not OperationCanceledException)
                 {
                     _logger.LogWarning(ex, Res.WriterFileResource_ReplaceResourceFileAsync_Exception, setting.FileName, filePath);
                     failedFiles.Add(setting.FileName);

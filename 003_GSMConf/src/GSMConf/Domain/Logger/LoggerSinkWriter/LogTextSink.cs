@@ -37,9 +37,7 @@ namespace GSMConf.Domain.Logger.LoggerSinkWriter
 
             using var renderSpace = new StringWriter();
             _textFormatter.Format(logEvent, renderSpace);
-            // Splitting on each newline character separately turns "\r\n" into two breaks, so an
-            // empty item is added between lines.
-            string[] lines = renderSpace.ToString().Split(Environment.NewLine.ToCharArray());
+            string[] lines = renderSpace.ToString().Split(Environment.NewLine);
             foreach (string t1 in lines)
             {
                 _logWriter.AddLogItem(logEvent.Level, t1);
