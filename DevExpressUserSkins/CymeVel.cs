@@ -1,9 +1,3 @@
-
-
-using DevExpress.UserSkins;
-
-
-
 namespace DevExpress.UserSkins
 {
     public class CymeVel { 
