@@ -16,7 +16,7 @@ namespace GSMConf.Tests
             }
         }
 
-        public static string GlobalProject => Path.Combine(Root, "001_GlobalProjectParameter", "src");
+        public static string GlobalProject => Path.Combine(Root, "GlobalProjectParameter");
 
         public static string NewTempDirectory()
         {

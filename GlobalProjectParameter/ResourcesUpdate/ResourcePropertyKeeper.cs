@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using GlobalProjectParameter;
 
 namespace GlobalProjectParameter.ResourcesUpdate
 {
@@ -95,8 +94,7 @@ namespace GlobalProjectParameter.ResourcesUpdate
                         if (i > 0)
                             sb.AppendLine(SECTION_SEPARATOR);
 
-                        var item = items[i];
-                        sb.AppendLine("Version=" + item.Version?.ToString());
+                        sb.AppendLine("Version=" + items[i].Version?.ToString());
                     }
                 }
             }

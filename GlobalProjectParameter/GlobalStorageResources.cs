@@ -111,8 +111,7 @@ namespace GlobalProjectParameter
             // Reads the resource compiled into the assembly, not the file on disk, so a PDF added
             // here is found only after a rebuild. Returns null when no resource has that name or
             // it is not byte[].
-            var versionToLoad = resource.Version;
-            var resourceName = GetResourceName(whatNewResource, versionToLoad);
+            var resourceName = GetResourceName(whatNewResource, resource.Version);
             return GlobalResource.ResourceManager.GetObject(resourceName) as byte[];
         }
 
