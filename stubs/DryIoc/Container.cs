@@ -1,5 +1,5 @@
 // Stand-in for DryIoc (no registry serves it): the container and the types that the
-// DryIoc interfaces under 003_GSMConf/src/DryIoc name. Only what a line uses is here.
+// DryIoc interfaces under DryIoc/ name. Only what a line uses is here.
 namespace DryIoc
 {
     public interface IContainer
