@@ -84,7 +84,6 @@ namespace GSMConf.Domain
             if (int.TryParse(str, out int k))
             {
 
-                var values = Enum.GetValues(typeof(T));
                 if (Enum.IsDefined(typeof(T), k))
                     return ((T)(object)k).GetDescription();
             }
@@ -209,7 +208,6 @@ return retVal;
             foreach (var item in list)
             {
                 var s = ((Enum)item).GetDescription();
-                var hind = ((Enum)item).GetHint();
                 var ind = (int)item;
                 if (s != null)
                 {

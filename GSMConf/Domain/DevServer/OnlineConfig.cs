@@ -124,8 +124,7 @@ namespace GSMConf.Domain.DevServer
 			if (!string.IsNullOrEmpty(server?.accessToken) && typeReq != REFRESH_TOKEN)
 				client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", server?.accessToken);
 
-			StringContent content = new StringContent("");
-			HttpResponseMessage r = new HttpResponseMessage();
+			StringContent content;
 
 			if (typeReq == GET_TOKEN)
 			{
@@ -151,7 +150,7 @@ namespace GSMConf.Domain.DevServer
 
 			logger.LogDebug("Запрос к серверу удаленной настройки {typeReq}", typeReq);
 
-			r = await client.PostAsync("https://" + server?.addrServer + ":" + server?.port + "/" + typeReq.TrimStart('/'), content, cancellationToken);
+			var r = await client.PostAsync("https://" + server?.addrServer + ":" + server?.port + "/" + typeReq.TrimStart('/'), content, cancellationToken);
 
 			CheckStatusResult(r);
 

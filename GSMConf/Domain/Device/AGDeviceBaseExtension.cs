@@ -1,6 +1,3 @@
-using GSMConf.Domain.Device;
-
-
 namespace GSMConf.Domain.Device
 {
     public static class AGDeviceBaseExtension

@@ -25,19 +25,17 @@ namespace GSMConf.Domain.Utility
 
                 for (int i = len; i >= 0 ; i--)
                 {
+                    if (data[i] == pattern[0])
                     {
-                        if (data[i] == pattern[0])
+                        int j;
+                        // Index 0 was already matched by the check above, so the inner loop
+                        // stops at 1. Reaching j == 0 means every byte matched.
+                        for (j = pattern.Length - 1; j >= 1; j--)
                         {
-                            int j;
-                            // Index 0 was already matched by the check above, so the inner loop
-                            // stops at 1. Reaching j == 0 means every byte matched.
-                            for (j = pattern.Length - 1; j >= 1; j--)
-                            {
-                                if (data[i + j] != pattern[j]) break;
-                            }
-
-                            if (j == 0) return i;
+                            if (data[i + j] != pattern[j]) break;
                         }
+
+                        if (j == 0) return i;
                     }
                 }
 

@@ -107,10 +107,10 @@ namespace GSMConf.Domain.Device.TELREVEX
             var frame = new byte[length];
 
             frame[0] = 0x3e; //Стартовый байр AGTP пакета
-            Array.Copy(BitConverter.GetBytes((int)length), 0, frame, 1, 4); //общая длина пакета - в целом это необходимо для пересылки данных по радиоканалу,
+            Array.Copy(BitConverter.GetBytes(length), 0, frame, 1, 4); //общая длина пакета - в целом это необходимо для пересылки данных по радиоканалу,
                                                                             //но нет смысла по UART 
             frame[5] = 0x02; //Оригинальный пакет, неизменный
-            Array.Copy(BitConverter.GetBytes((int)0), 0, frame, 6, 4); //mask совершенно бестолковый пакет - в AG они тупо игнорятс этот параметр.
+            Array.Copy(BitConverter.GetBytes(0), 0, frame, 6, 4); //mask совершенно бестолковый пакет - в AG они тупо игнорятс этот параметр.
             int cnt = 10;
             foreach (var el in packets.Values)
             {

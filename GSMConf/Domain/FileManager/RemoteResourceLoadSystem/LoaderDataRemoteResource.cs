@@ -30,10 +30,10 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 
         private readonly string _urlService;
 
-        public LoaderDataRemoteResource(ILogger logger, string urlServiceService)
+        public LoaderDataRemoteResource(ILogger logger, string urlService)
         {
             _logger = logger;
-            _urlService = urlServiceService;
+            _urlService = urlService;
         }
 
         /// <summary>
