@@ -514,8 +514,8 @@ namespace GSMConf.Domain.DevServer
                 newFileNames.RemoveAt(0);
                 // Inserts the stamp before the first dot: "a.tar.gz" becomes "a_T<stamp>.tar.gz".
                 // A name without a dot ends with a trailing ".".
-                string nameWithoutExtension = firstElem + "_T" + dtToStr + '.' + string.Join(".", newFileNames);
-                remoteFilePath = remoteFilePath.Directory.GoToLocalFile(nameWithoutExtension);
+                string newFileName = firstElem + "_T" + dtToStr + '.' + string.Join(".", newFileNames);
+                remoteFilePath = remoteFilePath.Directory.GoToLocalFile(newFileName);
 
                 // A name that resolves outside the device folder is logged and not written.
                 if (!IsInsideDirectory(directoryInfo, remoteFilePath))

@@ -26,7 +26,6 @@ namespace GSMConf.Domain.DevServer
         {
             get
             {
-                refreshTime.ToString();
                 return refreshTime.ToString();
             }
             set

@@ -19,7 +19,7 @@ namespace GSMConf.Domain.FileManager
 
         public static string FormatToKilobyte(long countByte)
         {
-            long countKilobyte = countByte / 1024;
+            long countKilobyte = countByte / BYTE_TO_KB;
             bool isShowLessThan = false;
             // Anything under 1024 bytes, including zero or negative, is shown as "<1" kilobyte.
             if (countKilobyte <= 0)

@@ -57,13 +57,13 @@ namespace GSMConf.Domain.Version
 
             // Every match overwrites the parts it found, so a later match wins. A missing micro
             // keeps the earlier value, which starts at 0.
-            var matchMatches = Regex.Matches(versionText, @"(?<major>\d+)\.(?<minor>\d+)(?:\.(?<micro>\d+))?");
+            var matches = Regex.Matches(versionText, @"(?<major>\d+)\.(?<minor>\d+)(?:\.(?<micro>\d+))?");
 
             try
             {
                 var versionInformation = new VersionInformation();
 
-                foreach (Match match in matchMatches)
+                foreach (Match match in matches)
                 {
                     var matchValue = match.Groups["major"].Value;
                     if (string.IsNullOrEmpty(matchValue) == false)
@@ -288,7 +288,7 @@ namespace GSMConf.Domain.Version
         {
             var vFrom = versionFrom.IsEmpty ? null : versionFrom.ToString();
             var vIn   = versionIn.IsEmpty ? null : versionIn.ToString();
-            var message = (string)null;
+            string message = null;
             if (vFrom != null && vIn != null)
             {
                 message = string.Format(ResourceDomainText.VersionInformation_MessageSwitching_FromTo, vFrom, vIn);

@@ -11,7 +11,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
         internal Action CheckUpdateResource;
         internal bool IsExecuted { get; private set; }
         private readonly int _periodUpdated;
-        private Timer _timerUpdateLicense;
+        private Timer _timerUpdateResource;
 
         internal AutoCheckUpdateResource(int periodUpdated)
         {
@@ -27,7 +27,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 
             IsExecuted = true;
             // The first check fires after one full period, not at Start. Slow checks can overlap.
-            _timerUpdateLicense =
+            _timerUpdateResource =
                 new Timer(CallbackTimerUpdate, null, _periodUpdated, _periodUpdated);
         }
 
@@ -39,8 +39,8 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
             }
 
             IsExecuted = false;
-            _timerUpdateLicense?.Dispose();
-            _timerUpdateLicense = null;
+            _timerUpdateResource?.Dispose();
+            _timerUpdateResource = null;
         }
 
         private void CallbackTimerUpdate(object state)

@@ -22,7 +22,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
         /// <summary>
         /// Each chunk of 51,200 bytes must arrive within NoDataTimeout.
         /// </summary>
-        private const int ChunkSizeBytes = 50 * 1024;
+        private const int ChunkSizeBytes = 50 * FileConstant.BYTE_TO_KB;
 
         private static readonly TimeSpan NoDataTimeout = TimeSpan.FromSeconds(30);
 
@@ -219,7 +219,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
                 {
                     throw new OperationCanceledException(string.Format(
                         ResourceDomainText.LoaderDataRemoteResource_ReadStreamWithSlidingTimeout_OperationCanceledException,
-                        ChunkSizeBytes / 1024), cancellationToken);
+                        ChunkSizeBytes / FileConstant.BYTE_TO_KB), cancellationToken);
                 }
 
                 // Reading at most the rest of the current chunk keeps chunk boundaries exact, so

@@ -38,9 +38,9 @@ namespace GSMConf.Domain.Logger.LoggerSinkWriter
             using var renderSpace = new StringWriter();
             _textFormatter.Format(logEvent, renderSpace);
             string[] lines = renderSpace.ToString().Split(Environment.NewLine);
-            foreach (string t1 in lines)
+            foreach (string line in lines)
             {
-                _logWriter.AddLogItem(logEvent.Level, t1);
+                _logWriter.AddLogItem(logEvent.Level, line);
             }
 
             if (_logIndicator != null)
