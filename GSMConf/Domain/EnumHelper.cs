@@ -242,7 +242,7 @@ return retVal;
             foreach (var item in list)
             {
                 var s = ((Enum)item).GetDescription();
-                var hind = ((Enum)item).GetHint();
+                var hint = ((Enum)item).GetHint();
                 var ind = (int)item;
                 if (s != null)
                 {
@@ -253,9 +253,9 @@ return retVal;
                     }
                     var dat = (TVal)Convert.ChangeType(item, typeof(TVal));
                     if (isNeedIndex)
-                        retVal.Add(new LueDataType<TVal>(dat, hex + " - " + s, hind ?? s ?? "", true));
+                        retVal.Add(new LueDataType<TVal>(dat, hex + " - " + s, hint ?? s ?? "", true));
                     else
-                        retVal.Add(new LueDataType<TVal>(dat, s ?? "", hind ?? s ?? "", true));
+                        retVal.Add(new LueDataType<TVal>(dat, s ?? "", hint ?? s ?? "", true));
                 }
             }
             return retVal;
@@ -278,7 +278,7 @@ return retVal;
             foreach (var item in list)
             {
                 var s = ((Enum)item).GetDescription();
-                var hind = ((Enum)item).GetHint();
+                var hint = ((Enum)item).GetHint();
 
                 NeedCanAttribute needCan = ((Enum)item).GetAttribute<NeedCanAttribute>();
                 MinVersionAttribute mVersion = ((Enum)item).GetMinVersion();
@@ -307,9 +307,9 @@ return retVal;
                     }
 
                     if (isNeedIndex)
-                        retVal.Add(new LueDataType<TVal>((TVal)item, hex + " - " + s, hind ?? s ?? "", true));
+                        retVal.Add(new LueDataType<TVal>((TVal)item, hex + " - " + s, hint ?? s ?? "", true));
                     else
-                        retVal.Add(new LueDataType<TVal>((TVal)item, s ?? "", hind ?? s ?? "", true));
+                        retVal.Add(new LueDataType<TVal>((TVal)item, s ?? "", hint ?? s ?? "", true));
                 }
             }
             return retVal;

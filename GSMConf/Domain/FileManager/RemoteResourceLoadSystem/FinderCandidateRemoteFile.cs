@@ -212,7 +212,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
             }
 
             // Stays null if every candidate is filtered out below.
-            ResourceCandidate money = null;
+            ResourceCandidate bestCandidate = null;
             foreach (ResourceCandidate candidate in candidates)
             {
                 if (resource.IsLoadNoMoreCurrentVersion &&
@@ -222,13 +222,13 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
                 }
 
                 // Strict comparison keeps the earliest listed candidate among equal versions.
-                if (money == null || candidate.Version > money.Version)
+                if (bestCandidate == null || candidate.Version > bestCandidate.Version)
                 {
-                    money = candidate;
+                    bestCandidate = candidate;
                 }
             }
 
-            return money;
+            return bestCandidate;
         }
 
         private static bool IsServerUnreachable(Exception ex)

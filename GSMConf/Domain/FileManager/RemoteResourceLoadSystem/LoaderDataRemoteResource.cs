@@ -41,7 +41,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
         /// ResourceProperty is dereferenced whenever a candidate is present, so it must be set
         /// then.
         /// </summary>
-        public List<RemoteFileAccessSetting> GetNeedLoadRemoteResourceAsync(
+        public List<RemoteFileAccessSetting> GetNeedLoadRemoteResource(
             List<RemoteFileAccessSetting> remoteSettings,
             CancellationToken cancellationToken = default)
         {
@@ -285,15 +285,15 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
         {
             // Any HttpRequestException without an inner SocketException counts as unreachable.
             // Socket errors outside the listed codes are logged with the full exception instead.
-            SocketException? se = ex.InnerException as SocketException;
+            SocketException? socketEx = ex.InnerException as SocketException;
 
             // нет сокет-ошибки — сервер недоступен по сети
-            if (se == null)
+            if (socketEx == null)
             {
                 return true;
             }
 
-            switch (se.SocketErrorCode)
+            switch (socketEx.SocketErrorCode)
             {
                 case SocketError.NetworkUnreachable:
                 case SocketError.ConnectionReset:

@@ -270,7 +270,7 @@ namespace GSMConf.Domain.FileManager.RemoteResourceLoadSystem
 
                 try
                 {
-                    remoteFileAccessSettingAvailableForDownload = _loadDataRemoteResource.GetNeedLoadRemoteResourceAsync(remoteFileAccessSettings, cancellationToken);
+                    remoteFileAccessSettingAvailableForDownload = _loadDataRemoteResource.GetNeedLoadRemoteResource(remoteFileAccessSettings, cancellationToken);
                     _logger.LogDebug("Выполнена загрузка информации удаленных файлов ресурсов");
                 }
                 catch (Exception ex)
