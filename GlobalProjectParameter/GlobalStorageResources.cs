@@ -281,15 +281,15 @@ namespace GlobalProjectParameter
             // Folder is removed.
             if (folderNode != null)
             {
-                var ig = folderNode.ParentNode;
+                var itemGroup = folderNode.ParentNode;
 
                 // Удаляем саму папку из проекта
                 folderNode.ParentNode.RemoveChild(folderNode);
 
                 // Если ItemGroup стал пустым или содержит только whitespace, удаляем его целиком
-                if (ig != null && ig.ChildNodes.Cast<XmlNode>().All(n => n.NodeType == XmlNodeType.Whitespace || n.NodeType == XmlNodeType.SignificantWhitespace))
+                if (itemGroup != null && itemGroup.ChildNodes.Cast<XmlNode>().All(n => n.NodeType == XmlNodeType.Whitespace || n.NodeType == XmlNodeType.SignificantWhitespace))
                 {
-                    ig.ParentNode.RemoveChild(ig);
+                    itemGroup.ParentNode.RemoveChild(itemGroup);
                 }
             }
 
