@@ -19,7 +19,6 @@ namespace GSMConf.Domain
             // CreateDirectory does nothing when the folder already exists, so this can run on
             // every start.
             Directory.CreateDirectory(StoragePath.documentsDir);
-            Directory.CreateDirectory(StoragePath.appDataDir);
             Directory.CreateDirectory(StoragePath.filesPath); 
             Directory.CreateDirectory(StoragePath.unlockPath);
         }
